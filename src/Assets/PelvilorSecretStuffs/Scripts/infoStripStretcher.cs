@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class infoStripStretcher : MonoBehaviour {
+
+	private float scWidth;
+	private float faktorSkejlovanja;
+
+	private float SirinaKamere () {
+		float screenAspectR = (float)Screen.width / (float)Screen.height;
+		float verticalKamere = Camera.main.orthographicSize;
+		float horizontKamere = screenAspectR * verticalKamere;
+		
+		float scWidth = 2 * horizontKamere;
+		
+		return scWidth;
+	}
+
+	// Use this for initialization
+	void Start () {
+		float velOrigSirina = SirinaKamere ();
+		faktorSkejlovanja = velOrigSirina / 12;
+
+		transform.localScale = new Vector3 (faktorSkejlovanja, 1, 1);
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class PrivremeniZaOtkljucavanjeBonusa : MonoBehaviour {
+
+	void OnMouseDown ()
+	{
+	}
+
+
+	void Start () {
+	
+	}
+	
+	void Update () {
+	
+	}
+}
