@@ -1,0 +1,4 @@
+public enum DostupnostNivoa {
+	zakljucan = 0,
+	otkljucan = 1
+}
