@@ -16,6 +16,11 @@ public class ZvukInfo : MonoBehaviour {
 		if (instanceZvukInfo == null) {
 			instanceZvukInfo = this;
 			DontDestroyOnLoad (instanceZvukInfo);
+
+			interfaceSoundOn = !PlayerPrefs.HasKey ("interface") || PlayerPrefs.GetString ("interface") == "1";
+			rotationSoundOn = !PlayerPrefs.HasKey ("rotation") || PlayerPrefs.GetString ("rotation") == "1";
+			celebrationSoundOn = !PlayerPrefs.HasKey ("celebration") || PlayerPrefs.GetString ("celebration") == "1";
+			directionSoundOn = !PlayerPrefs.HasKey ("direction") || PlayerPrefs.GetString ("direction") == "1";
 		} else if (this != instanceZvukInfo) {
 			Destroy (this.gameObject);
 		}
