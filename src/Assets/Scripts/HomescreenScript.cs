@@ -38,6 +38,11 @@ public class HomescreenScript : MonoBehaviour
 			ZvukInfo.interfaceSoundID = AndroidNativeAudio.load ("interface_sound.wav");
 			
 		}
+
+		PlayerPrefs.SetInt ("level_1_status", (int)(DostupnostNivoa.otkljucan));
+
+		postaviRatingPrompt = PlayerPrefs.GetInt ("kliknuo_yes") != 1;
+		if (postaviRatingPrompt)	PostaviRatingPrompt ();
 	}
 
 }
