@@ -9,7 +9,7 @@ namespace UnityEngine {
 
 		private Dictionary<string, object> dodaci = new Dictionary<string, object> ();
 
-		public AndroidJavaObject (string className, params object[] args) {
+		public AndroidJavaObject (string className) {
 		}
 
 		public ReturnType Call<ReturnType> (string methodName, params object[] args) {

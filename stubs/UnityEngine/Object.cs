@@ -145,10 +145,6 @@ namespace UnityEngine {
 			return gameObject.GetComponent<T> ();
 		}
 
-		public Component GetComponent (Type type) {
-			return gameObject.GetComponent (type);
-		}
-
 		internal Component Kopija () {
 			return (Component)MemberwiseClone ();
 		}
