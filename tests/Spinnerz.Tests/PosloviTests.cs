@@ -69,6 +69,10 @@ public class PosloviTests {
 		ekran = Pomoc.Ekran ();
 		Assert.Contains ("countNumber: 1\n", ekran);
 		Assert.Contains ("disk0: 0\ndisk1: 0\ndisk2: 0\ndisk3: 180\ndisk4: 180\n", ekran);
+		// L1/P3: disk4 ima 7 polozaja i pocinje na 2, tj. na -102.86 stepeni
+		Pomoc.Escape ();
+		Pomoc.Klik ("dugme_3");
+		Assert.Contains ("disk4: 257\n", Pomoc.Ekran ());
 	}
 
 	[Fact]

@@ -170,7 +170,7 @@ public class PuzzleSetup : MonoBehaviour {
 			
 			diskUrl = "grafika/color_sheme/level_"+activeLevel+"/disk_prefab_"+targetDiskRotabilnost[i];
 			
-			poljeKruga = -360 / targetDiskRotabilnost [i];
+			poljeKruga = -360f / targetDiskRotabilnost [i];
 			
 			rotation = Quaternion.Euler (0f, 0f, poljeKruga * targetDiskPocetniPolozaji [i]);
 
