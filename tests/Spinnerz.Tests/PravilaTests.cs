@@ -71,6 +71,9 @@ public class PravilaTests {
 		Pomoc.Resi ();
 		for (int nivo = 20; nivo <= 24; nivo++) Assert.Equal (1, PlayerPrefs.GetInt ("level_" + nivo + "_status"));
 		Assert.Equal ((int)skilLevel.Wizard, PlayerPrefs.GetInt ("skill_level"));
+		Pomoc.Klik ("next_btn");
+		Pomoc.Resi ();
+		Assert.Null (GameObject.Find ("level_unlocked_window"));
 	}
 
 	[Fact]

@@ -147,7 +147,7 @@ public class ScoreCount : MonoBehaviour {
 								PlayerPrefs.SetInt ("skill_level", skillLevelZaKojiOtkljucavam);
 						} 
 					} else {
-						if (SceneSwitchingInformacije.trenutniNivo >= 19 && progres >= 12) {
+						if (SceneSwitchingInformacije.trenutniNivo >= 19 && progres >= 12 && PlayerPrefs.GetInt ("level_20_status") == (int)(DostupnostNivoa.zakljucan)) {
 
 							PlayerPrefs.SetInt ("level_20_status", (int)(DostupnostNivoa.otkljucan));
 							PlayerPrefs.SetInt ("level_21_status", (int)(DostupnostNivoa.otkljucan));
