@@ -33,19 +33,19 @@ public class ConfirmationWindow : MonoBehaviour
 	private void SastaviConfirmationText ()
 	{
 
-		string tacitantemp;
+		string oznakaSnimljene;
 		
 		if (PlayerPrefs.GetInt ("nivo_snimljene") != 0) {
 
-			tacitantemp = "(L" + PlayerPrefs.GetInt ("nivo_snimljene") + "/" + PlayerPrefs.GetInt ("zadatak_snimljene") + ")";
+			oznakaSnimljene = "(L" + PlayerPrefs.GetInt ("nivo_snimljene") + "/" + PlayerPrefs.GetInt ("zadatak_snimljene") + ")";
 
 		} else {
 			
-			tacitantemp = "(none)";
+			oznakaSnimljene = "(none)";
 
 		}
 
-		firstPassageText = "Saving the active state\n" + "will overwrite the current\n" + "saved game " + "" + tacitantemp;
+		firstPassageText = "Saving the active state\n" + "will overwrite the current\n" + "saved game " + "" + oznakaSnimljene;
 
 		objekatTextaNaConfirmationDialogu_1 = GameObject.Find (gameObject.name + "/confirm_save_canvas/confirm_save_text_1");
 

@@ -46,7 +46,7 @@ public class ContextMenuTrigger : MonoBehaviour {
 
 		ContextMenuButton contextSaveBtnMoveScript = contextSaveBtn.transform.GetComponent<ContextMenuButton> ();
 
-		ContextMenuButton contextExitBtBtnMoveScript = contextExitBtn.transform.GetComponent<ContextMenuButton> ();
+		ContextMenuButton contextExitBtnMoveScript = contextExitBtn.transform.GetComponent<ContextMenuButton> ();
 
 		#endregion" sledecih 5 linija koda omogucuju da povlacenje provere da li je "context_" dugme u pokretu
 
@@ -59,7 +59,7 @@ public class ContextMenuTrigger : MonoBehaviour {
 			contextNextBtnMoveScript.animacijaContextDugmicaTraje = true;
 			contextRestartBtnMoveScript.animacijaContextDugmicaTraje = true;
 			contextSaveBtnMoveScript.animacijaContextDugmicaTraje = true;
-			contextExitBtBtnMoveScript.animacijaContextDugmicaTraje = true;
+			contextExitBtnMoveScript.animacijaContextDugmicaTraje = true;
 
 		}
 

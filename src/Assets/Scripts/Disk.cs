@@ -28,14 +28,14 @@ public class Disk : MonoBehaviour {
 	float _vremePocetkaRotacije;
 
 	public void upaliPrsten(){
-		GameObject gameObject = GameObject.Find(this.gameObject.name + "/disk_hajlajt");
-		sprite = gameObject.transform.GetComponent<SpriteRenderer> ();
+		GameObject prstenObjekat = GameObject.Find(this.gameObject.name + "/disk_hajlajt");
+		sprite = prstenObjekat.transform.GetComponent<SpriteRenderer> ();
 		sprite.color = new Color(1,1,1,1);
 	}
 
 	public void ugasiPrsten(){
-		GameObject gameObject = GameObject.Find(this.gameObject.name + "/disk_hajlajt");
-		sprite = gameObject.transform.GetComponent<SpriteRenderer> ();
+		GameObject prstenObjekat = GameObject.Find(this.gameObject.name + "/disk_hajlajt");
+		sprite = prstenObjekat.transform.GetComponent<SpriteRenderer> ();
 		sprite.color = new Color(1,1,1,0f);
 	}
 

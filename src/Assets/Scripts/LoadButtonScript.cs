@@ -19,9 +19,9 @@ public class LoadButtonScript : MonoBehaviour
 			
 			GameObject loadTitle = GameObject.Find ("load_title");
 			
-			UnityEngine.UI.Text Text = loadTitle.GetComponent<UnityEngine.UI.Text>();
+			UnityEngine.UI.Text loadTitleTxt = loadTitle.GetComponent<UnityEngine.UI.Text>();
 			
-			Text.color = textNaDugmetuAlpha;
+			loadTitleTxt.color = textNaDugmetuAlpha;
 			
 		}
 

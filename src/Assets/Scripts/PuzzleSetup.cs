@@ -195,8 +195,8 @@ public class PuzzleSetup : MonoBehaviour {
 			if (targetDiskPocetniPolozaji[i] == 0 || 
 			    (SceneSwitchingInformacije.isLoadingSaved == true && PlayerPrefs.GetInt("pozicija_diska_"+i) == 0)) {
 				SpriteRenderer SSR = new SpriteRenderer();
-				GameObject ime = GameObject.Find(diskovi[diskName].name + "/disk_hajlajt");
-				SSR = ime.transform.GetComponent<SpriteRenderer>();
+				GameObject hajlajt = GameObject.Find(diskovi[diskName].name + "/disk_hajlajt");
+				SSR = hajlajt.transform.GetComponent<SpriteRenderer>();
 				if (targetDiskPocetniPolozaji[i] == 0) {
 					SSR.color = new Color(1f,1f,1f,1f);
 				}
@@ -302,11 +302,11 @@ public class PuzzleSetup : MonoBehaviour {
 		// Za svaki index rotiraj odgovarajuci disk
 		for (int i = 0; i < trenutneVeze.Count; i++) {
 			// Dohvati disk koji treba da se pokrene
-			GameObject diskkkk = GameObject.Find ("disk"+trenutneVeze[i]);
-			Disk akt = (Disk)diskkkk.GetComponent(typeof(Disk));
-			int toke = int.Parse(trenutneVeze[i]);
+			GameObject objekatDiska = GameObject.Find ("disk"+trenutneVeze[i]);
+			Disk akt = (Disk)objekatDiska.GetComponent(typeof(Disk));
+			int indexDiska = int.Parse(trenutneVeze[i]);
 			// Rotiraj disk
-			akt.PokreniDisk(trenutniPolozaji[toke], activeRotabilnost[toke], pravacRotacijeDvojke);
+			akt.PokreniDisk(trenutniPolozaji[indexDiska], activeRotabilnost[indexDiska], pravacRotacijeDvojke);
 		}
 	}
 

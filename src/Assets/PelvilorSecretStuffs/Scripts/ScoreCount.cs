@@ -33,8 +33,8 @@ public class ScoreCount : MonoBehaviour {
 	}
 
 	private void ispisiSkillLevel () {
-		GameObject curBest = GameObject.Find ("current_skill_text");
-		Text kojiText = curBest.GetComponent <Text>();
+		GameObject curSkill = GameObject.Find ("current_skill_text");
+		Text kojiText = curSkill.GetComponent <Text>();
 
 		int aktivniSkillL = PlayerPrefs.GetInt ("skill_level");
 

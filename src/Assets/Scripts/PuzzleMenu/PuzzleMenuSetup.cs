@@ -18,8 +18,8 @@ public class PuzzleMenuSetup : MonoBehaviour {
 
 	private void PreuzmiStanjaResenostiSaNajboljimRezultatima() {
 		for (int i = 0; i < 16; i++) {
-			int player = PlayerPrefs.GetInt("puzzle_L" + aktivniNivoMenija + "_P" + (i + 1));		//uzima rezultat svih igara pojedinacno preko forloop-a i oznacava ih u arrayu
-			if (player != 0) {
+			int najboljiRezultat = PlayerPrefs.GetInt("puzzle_L" + aktivniNivoMenija + "_P" + (i + 1));		//uzima rezultat svih igara pojedinacno preko forloop-a i oznacava ih u arrayu
+			if (najboljiRezultat != 0) {
 				statusResenosti[i] = true;
 			}
 			else {
