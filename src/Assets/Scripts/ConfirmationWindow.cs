@@ -45,7 +45,7 @@ public class ConfirmationWindow : MonoBehaviour
 
 		}
 
-		firstPassageText = "Saving the active state\n" + "will overwrite the current\n" + "saved game " + "" + oznakaSnimljene;
+		firstPassageText = "Saving the active state\n" + "will overwrite the current\n" + "saved game " + oznakaSnimljene;
 
 		objekatTextaNaConfirmationDialogu_1 = GameObject.Find (gameObject.name + "/confirm_save_canvas/confirm_save_text_1");
 

@@ -17,7 +17,7 @@ public class Disk : MonoBehaviour {
     float[] ugloviPolozaja2 = new float[] { 0, -180 };
 
     float ugao;
-    SpriteRenderer sprite = new SpriteRenderer();
+    SpriteRenderer sprite;
 	Animator rippleAnim;
 
 	//zvuk

@@ -42,9 +42,9 @@ public class PuzzleSetup : MonoBehaviour {
 	string pravacRotacijeDvojke = "nema";
 
 	// Boje za pozadinu, disk i disk highlight
-	public static Color glavnaBoja = new Color32();
-	public static Color sekundarnaBoja = new Color32();
-	public static Color hajlajtBoja = new Color32();
+	public static Color glavnaBoja;
+	public static Color sekundarnaBoja;
+	public static Color hajlajtBoja;
 
 	// Komponente koje se ucitavaju i izvrsavaju pozivom funkcija
 	BazaShemaVeza shablonZaSheme;
@@ -145,7 +145,6 @@ public class PuzzleSetup : MonoBehaviour {
 		float posY = 0f;
 		Vector2 aktivnaPozicija = new Vector2 (posX, posY);
 		Quaternion rotation;
-		rotation = new Quaternion ();
 		rotation = Quaternion.Euler (0f, 0f, 0f);
 		
 		GameObject aktivnaShema = (GameObject)Instantiate (Resources.Load (shemaUrl), aktivnaPozicija, rotation);
@@ -161,7 +160,6 @@ public class PuzzleSetup : MonoBehaviour {
 		float poljeKruga;
 		Vector2 disk_pozicija = new Vector2 (0f, 0f);
 		Quaternion rotation;
-		rotation = new Quaternion ();
 
 
 		Dictionary<string, GameObject> diskovi = new Dictionary<string, GameObject>();
@@ -194,7 +192,7 @@ public class PuzzleSetup : MonoBehaviour {
 			// Ugasi hajlajt disk ukoliko se nalazi na startu
 			if (targetDiskPocetniPolozaji[i] == 0 || 
 			    (SceneSwitchingInformacije.isLoadingSaved == true && PlayerPrefs.GetInt("pozicija_diska_"+i) == 0)) {
-				SpriteRenderer SSR = new SpriteRenderer();
+				SpriteRenderer SSR;
 				GameObject hajlajt = GameObject.Find(diskovi[diskName].name + "/disk_hajlajt");
 				SSR = hajlajt.transform.GetComponent<SpriteRenderer>();
 				if (targetDiskPocetniPolozaji[i] == 0) {

@@ -2,7 +2,6 @@ using UnityEngine;
 
 public class RotationSwitchControl : MonoBehaviour {
 
-	bool privremena;
 	SpriteRenderer spriteDugmetaCW;
 	SpriteRenderer spriteDugmetaCCW;
 	GameObject switchDugmeCW;
@@ -13,9 +12,7 @@ public class RotationSwitchControl : MonoBehaviour {
 
 	// Dodirom UI dugmeta menja se index
 	void OnMouseDown() {
-		privremena = PuzzleSetup.isCW;
-		privremena = !privremena;
-		PuzzleSetup.isCW = privremena;
+		PuzzleSetup.isCW = !PuzzleSetup.isCW;
 		if (zvukRotSwitchOn) {
 			streamID = AndroidNativeAudio.play(soundID, 1f, -1f, 1, 0, 1f);
 		}

@@ -39,7 +39,7 @@ public class LevelButtonScript : MonoBehaviour {
 		
 		if (statusDostupnosti != true) {
 			
-			SpriteRenderer otkljucalicaSR = new SpriteRenderer ();
+			SpriteRenderer otkljucalicaSR;
 			GameObject otkljucalicaGO = GameObject.Find (gameObject.name + "/unlocked");
 			otkljucalicaSR = otkljucalicaGO.transform.GetComponent <SpriteRenderer> ();
 			otkljucalicaSR.color = new Color (1, 1, 1, 0);
@@ -48,7 +48,7 @@ public class LevelButtonScript : MonoBehaviour {
 			
 		} else {
 			
-			SpriteRenderer brojNivoaSR = new SpriteRenderer ();
+			SpriteRenderer brojNivoaSR;
 			GameObject brojNivoaGO = GameObject.Find (gameObject.name + "/locked");
 			brojNivoaSR = brojNivoaGO.transform.GetComponent <SpriteRenderer> ();
 			brojNivoaSR.color = new Color (1, 1, 1, 0);

@@ -5,7 +5,7 @@ public class PrefSelectorScript : MonoBehaviour {
 	private bool isSelected;
 	private string imeSelektora;
 	
-	private SpriteRenderer markerSprite = new SpriteRenderer();
+	private SpriteRenderer markerSprite;
 
 	private void PokupiAktuelnePreferencije(string selectorName) {
 		

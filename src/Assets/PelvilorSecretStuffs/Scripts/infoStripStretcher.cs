@@ -10,9 +10,7 @@ public class infoStripStretcher : MonoBehaviour {
 		float verticalKamere = Camera.main.orthographicSize;
 		float horizontKamere = screenAspectR * verticalKamere;
 		
-		float scWidth = 2 * horizontKamere;
-		
-		return scWidth;
+		return 2 * horizontKamere;
 	}
 
 	// Use this for initialization

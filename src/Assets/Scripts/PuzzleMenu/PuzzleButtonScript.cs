@@ -35,7 +35,7 @@ public class PuzzleButtonScript : MonoBehaviour {
 	}
 
 	private void UpaliPrsten() {
-		SpriteRenderer prsten = new SpriteRenderer();
+		SpriteRenderer prsten;
 
 		if (jeResenPuzzle == true) {				//uslov unutar dataog nivoa
 			GameObject prstenObjekat = GameObject.Find (gameObject.name + "/high");
@@ -103,16 +103,14 @@ public class PuzzleButtonScript : MonoBehaviour {
 	}
 
 	private void UgasiIspisBrojaIgre() {
-		Color color = new Color();
-		color = puzzleBrojTxt.color;
+		Color color = puzzleBrojTxt.color;
 
 		color.a = 0f;
 		puzzleBrojTxt.color = color;
 	}
 
 	private void UpaliIspisBrojaIgre() {
-		Color color = new Color();
-		color = puzzleBrojTxt.color;
+		Color color = puzzleBrojTxt.color;
 
 		color.a = 1f;
 		puzzleBrojTxt.color = color;
@@ -140,8 +138,7 @@ public class PuzzleButtonScript : MonoBehaviour {
 		}
 
 		bestRezTxt.color = PuzzleMenuSetup.hajlajtBojaMenija;
-		Color color = new Color();
-		color = bestRezTxt.color;
+		Color color = bestRezTxt.color;
 		color.a = 1f;
 		bestRezTxt.color = color;
 	}
@@ -150,16 +147,14 @@ public class PuzzleButtonScript : MonoBehaviour {
 		bestRezObjekat = GameObject.Find (gameObject.name + "/numbers_canvas/score8");
 		bestRezTxt = bestRezObjekat.GetComponent<Text>();
 		bestRezTxt.text = "X";
-		Color color = new Color();
-		color = bestRezTxt.color;
+		Color color = bestRezTxt.color;
 		color.a = 1f;
 		bestRezTxt.color = color;
 	}
 		
 
 	private void UgasiBestScores() {
-		Color color = new Color();
-		color = bestRezTxt.color;
+		Color color = bestRezTxt.color;
 		color.a = 0f;
 		bestRezTxt.color = color;
 	}

@@ -135,10 +135,10 @@ public class PuzzleMenuSetup : MonoBehaviour {
 		Text nextBtnTekstText = nextBtnTekst.GetComponent<Text>();
 		nextBtnTekstText.color = glavnaBojaMenija;
 		if (SceneSwitchingInformacije.trenutniNivo == SceneSwitchingInformacije.ukupanBrojNivoa || jeLiOtvoreniNaredniNivo == 0) {
-			nextBtnTekstText.color = new Color32((byte)(70), (byte)(70), (byte)(70), (byte)(255));		//bojimo tekst kod next dugmeta
+			nextBtnTekstText.color = new Color32(70, 70, 70, 255);		//bojimo tekst kod next dugmeta
 		}
 		if (SceneSwitchingInformacije.trenutniNivo == 1) {
-			previousBtnTekstText.color = new Color32((byte)(70), (byte)(70), (byte)(70), (byte)(255));		//bojimo ga
+			previousBtnTekstText.color = new Color32(70, 70, 70, 255);		//bojimo ga
 		}	
 	}
 

@@ -25,7 +25,7 @@ public class ToBestScript : MonoBehaviour {
 			dugmetovSkript.doScoresSwitch = true;
 		}
 
-		SpriteRenderer spriteRend = new SpriteRenderer();
+		SpriteRenderer spriteRend;
 		
 		GameObject star = GameObject.Find(gameObject.name + "/star_on");
 		spriteRend = star.transform.GetComponent<SpriteRenderer>();
