@@ -14,10 +14,10 @@ public class PuzzleMenuSetup : MonoBehaviour {
 	private float[] xKoordinateKolona = new float[] {-3.6f, -1.2f, 1.2f, 3.6f};
 	private float[] yKoordinateRedova = new float[] {5f, 2.4f, -0.2f, -2.8f};
 
-	private bool[] statusResenosti = new bool[16];				//array/lista svih stanja resenosti za sve igre u nivou
+	private bool[] statusResenosti = new bool[SceneSwitchingInformacije.zadatakaPoNivou];				//array/lista svih stanja resenosti za sve igre u nivou
 
 	private void PreuzmiStanjaResenostiSaNajboljimRezultatima() {
-		for (int i = 0; i < 16; i++) {
+		for (int i = 0; i < SceneSwitchingInformacije.zadatakaPoNivou; i++) {
 			int najboljiRezultat = PlayerPrefs.GetInt("puzzle_L" + aktivniNivoMenija + "_P" + (i + 1));		//uzima rezultat svih igara pojedinacno preko forloop-a i oznacava ih u arrayu
 			if (najboljiRezultat != 0) {
 				statusResenosti[i] = true;

@@ -19,7 +19,7 @@ public class ToBestScript : MonoBehaviour {
 		if (zvukInterfejsaOn) {
 			streamID = AndroidNativeAudio.play( ZvukInfo.interfaceSoundID, 1f, -1f, 1, 0, 1f); }
 
-		for (int i = 1; i <= 16; i++) {
+		for (int i = 1; i <= SceneSwitchingInformacije.zadatakaPoNivou; i++) {
 			GameObject dugmeZaProviju = GameObject.Find("dugme_" + i);
 			dugmetovSkript = dugmeZaProviju.GetComponent<PuzzleButtonScript>();
 			dugmetovSkript.doScoresSwitch = true;
