@@ -5,7 +5,7 @@ using Xunit;
 public class PosloviTests {
 
 	[Fact]
-	public void Posao1_PocetniEkranOtvaraNivo1LinkoveIIzlaz () {
+	public void PocetniEkranOtvaraNivo1LinkoveIIzlaz () {
 		Pomoc.NovaIgra ();
 		Assert.Equal (1, PlayerPrefs.GetInt ("level_1_status"));
 		Pomoc.Klik ("btn_web");
@@ -23,7 +23,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao2_MeniNivoaSaZakljucanimNivoimaIVestinom () {
+	public void MeniNivoaSaZakljucanimNivoimaIVestinom () {
 		Pomoc.NovaIgra ();
 		Pomoc.Klik ("btn_play");
 		Assert.Equal ("levels_menu_screen", Domacin.scena);
@@ -36,7 +36,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao3_MeniZagonetkiSaResenimINajboljimRezultatima () {
+	public void MeniZagonetkiSaResenimINajboljimRezultatima () {
 		Pomoc.NovaIgra ("puzzle_L1_P3", 7);
 		Pomoc.Klik ("btn_play");
 		Pomoc.Klik ("dugme_1");
@@ -54,7 +54,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao4_ZagonetkaPostavljaZadatakIOkreceVezaneDiskove () {
+	public void ZagonetkaPostavljaZadatakIOkreceVezaneDiskove () {
 		Pomoc.NovaIgra ();
 		Pomoc.Otvori (1, 1);
 		Assert.Contains ("[reklama] ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_AD_UNIT_ID", Pomoc.Ispis ());
@@ -76,7 +76,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao5_ResenaZagonetkaCestitaPamtiRezultatIIdeDalje () {
+	public void ResenaZagonetkaCestitaPamtiRezultatIIdeDalje () {
 		Pomoc.NovaIgra ();
 		Pomoc.Otvori (1, 1);
 		float trakaPre = GameObject.Find ("info_strip").transform.position.x;
@@ -94,7 +94,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao6_KontekstMeniNastavljaSledecaPonovoIIzlaz () {
+	public void KontekstMeniNastavljaSledecaPonovoIIzlaz () {
 		Pomoc.NovaIgra ();
 		Pomoc.Otvori (1, 1);
 		Pomoc.Klik ("toMenuBtn");
@@ -118,7 +118,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao7_SnimljenaIgraSeVracaKakvaJeBila () {
+	public void SnimljenaIgraSeVracaKakvaJeBila () {
 		Pomoc.NovaIgra ();
 		Pomoc.Otvori (1, 2);
 		Pomoc.Klik ("disk0");
@@ -138,7 +138,7 @@ public class PosloviTests {
 	}
 
 	[Fact]
-	public void Posao8_PodesavanjaZvukaSeCuvajuIPrimenjuju () {
+	public void PodesavanjaZvukaSeCuvajuIPrimenjuju () {
 		Pomoc.NovaIgra ();
 		Pomoc.Klik ("btn_sound");
 		Assert.Equal ("sound_prefs_screen", Domacin.scena);
