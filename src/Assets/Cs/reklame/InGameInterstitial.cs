@@ -34,8 +34,10 @@ public class InGameInterstitial : MonoBehaviour
 	public void PrikaziInterstitial() {
 		if (gameInterstitial.IsLoaded ()) {
 			gameInterstitial.Show ();
+		} else {
+			gameInterstitial.Destroy ();
+			SceneSwitchingInformacije.gameInterstitialRequested = false;
 		}
-		SceneSwitchingInformacije.gameInterstitialRequested = false;
 	}
 
 	public void UnistiInterstitial() {
