@@ -62,7 +62,7 @@ public class PravilaTests {
 		Assert.Equal ("your current skill: noob", Pomoc.Tekst ("level_unlocked_window/current_skill_text"));
 		Pomoc.Ispis ();
 		Pomoc.Klik ("share_unlocked_btn");
-		Assert.Equal ("[share] I'm moving up! I've just unlocked level 2 of SPINNERZ!\n", Pomoc.Ispis ());
+		Assert.Equal ("[zvuk] interface_sound.wav\n[share] I'm moving up! I've just unlocked level 2 of SPINNERZ!\n", Pomoc.Ispis ());
 		Pomoc.Klik ("share_btn");
 		Assert.Contains ("[share] Woo-hoo! I've just solved puzzle L1/2 of SPINNERZ, in ", Pomoc.Ispis ());
 

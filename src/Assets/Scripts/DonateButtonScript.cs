@@ -26,7 +26,7 @@ public class DonateButtonScript : MonoBehaviour
 		
 		if (zvukInterfejsaOn == true) {
 			
-			soundID = AndroidNativeAudio.load ("interface_sound.wav");
+			soundID = ZvukInfo.interfaceSoundID;
 		}
 	}
 

@@ -25,6 +25,6 @@ public class SoundPrefsButtonScript : MonoBehaviour {
 	void Start () {
 		zvukInterfejsaOn = ZvukInfo.interfaceSoundOn;
 
-		if (zvukInterfejsaOn == true)	soundID = AndroidNativeAudio.load ("interface_sound.wav");
+		if (zvukInterfejsaOn == true)	soundID = ZvukInfo.interfaceSoundID;
 	}
 }

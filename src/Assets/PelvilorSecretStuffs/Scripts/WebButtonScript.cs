@@ -18,6 +18,6 @@ public class WebButtonScript : MonoBehaviour {
 	void Start () {
 		zvukInterfejsaOn = ZvukInfo.interfaceSoundOn;
 
-		if (zvukInterfejsaOn == true)	soundID = AndroidNativeAudio.load ("interface_sound.wav");
+		if (zvukInterfejsaOn == true)	soundID = ZvukInfo.interfaceSoundID;
 	}
 }

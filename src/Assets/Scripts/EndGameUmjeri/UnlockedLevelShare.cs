@@ -19,6 +19,11 @@ public class UnlockedLevelShare : MonoBehaviour {
 		StartCoroutine(ShareAndroidText());
 	}
 
+	void Start () {
+		zvukInterfejsaOn = ZvukInfo.interfaceSoundOn;
+		soundID = ZvukInfo.interfaceSoundID;
+	}
+
 	IEnumerator ShareAndroidText() {
 
 		AndroidJavaClass intentClass = new AndroidJavaClass("android.content.Intent");
