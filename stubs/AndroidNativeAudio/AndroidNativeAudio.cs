@@ -1,5 +1,6 @@
 // Stand-in for the AndroidNativeAudio plug-in (Android's SoundPool): there is no device here, so a sound
-// that plays prints `[zvuk] <file>`; ids are given by load and forgotten when the pool is made anew or released.
+// that plays prints `[zvuk] <file>`; ids are given by load and forgotten when unloaded, or when the pool
+// is made anew or released.
 using System;
 using System.Collections.Generic;
 
@@ -23,6 +24,10 @@ public static class AndroidNativeAudio {
 		if (!zvuci.TryGetValue (fileID, out datoteka)) return 0;
 		Console.WriteLine ("[zvuk] " + datoteka);
 		return fileID;
+	}
+
+	public static void unload (int fileID) {
+		zvuci.Remove (fileID);
 	}
 
 	public static void releasePool () {

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's player loop, and the few calls with which a host program does Unity's part
 // (register scenes and prefabs, start, step frames, tap, press Escape, ask whether Quit was called).
 // A scene load creates the scene's objects, then wakes them; a frame runs pending Starts, Updates, due Invokes
-// and coroutines, pending Destroys, then a requested LoadLevel.
+// and coroutines, pending Destroys (each destroyed object's OnDestroy), then a requested LoadLevel.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -208,11 +208,15 @@ namespace UnityEngine {
 		}
 
 		private static void UnistiOdmah (Object objekat) {
+			if (objekat.unisten) return;
 			objekat.unisten = true;
 			GameObject gameObjekat = objekat as GameObject;
 			if (gameObjekat is null) {
 				((Component)objekat).gameObject.komponente.Remove ((Component)objekat);
 				return;
+			}
+			foreach (Component komponenta in gameObjekat.komponente) {
+				if (komponenta is MonoBehaviour) Pozovi ((MonoBehaviour)komponenta, "OnDestroy");
 			}
 			foreach (Transform dete in gameObjekat.transform.deca.ToArray ()) UnistiOdmah (dete.gameObject);
 			if (gameObjekat.transform.parent is not null) gameObjekat.transform.parent.deca.Remove (gameObjekat.transform);

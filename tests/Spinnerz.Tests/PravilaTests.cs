@@ -201,5 +201,10 @@ public class PravilaTests {
 		Assert.Contains ("[zvuk] interface_sound.wav", ispis);
 		Assert.Contains ("[zvuk] disc_spin.wav", ispis);
 		Assert.DoesNotContain ("celebration_sound", ispis);
+
+		// van zagonetke u pulu ostaje samo zvuk interfejsa sa pocetnog ekrana
+		Pomoc.Escape ();
+		int proba = AndroidNativeAudio.load ("proba.wav");
+		for (int id = ZvukInfo.interfaceSoundID + 1; id < proba; id++) Assert.Equal (0, AndroidNativeAudio.play (id, 1f, -1f, 1, 0, 1f));
 	}
 }

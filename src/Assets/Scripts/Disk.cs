@@ -147,4 +147,10 @@ public class Disk : MonoBehaviour {
 	void Update () {
 		if (animacijaTraje) { AnimirajDisk (ugao); }
 	}
+
+	void OnDestroy () {
+		if (zvukRotacijeOn) {
+			AndroidNativeAudio.unload (soundID);
+		}
+	}
 }

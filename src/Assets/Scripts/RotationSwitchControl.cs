@@ -36,4 +36,10 @@ public class RotationSwitchControl : MonoBehaviour {
 			soundID = AndroidNativeAudio.load("rotation_switch.wav");
 		}
 	}
+
+	void OnDestroy () {
+		if (zvukRotSwitchOn) {
+			AndroidNativeAudio.unload(soundID);
+		}
+	}
 }
